@@ -1,0 +1,9 @@
+namespace SYLERO.CarManager.ServiceHost.Entity
+{
+    /// <summary>
+    /// Memorandum row.
+    /// </summary>
+    public class MemorandumInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SYLERO.CarManager.ServiceHost.Model
+{
+    /// <summary>
+    /// Group of a work plan.
+    /// </summary>
+    public class PlanGroupInfo
+    {
+    }
+}

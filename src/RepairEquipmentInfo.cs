@@ -1,0 +1,9 @@
+namespace SYLERO.CarManager.ServiceHost.Model
+{
+    /// <summary>
+    /// Equipment handled by a repair order.
+    /// </summary>
+    public class RepairEquipmentInfo
+    {
+    }
+}
