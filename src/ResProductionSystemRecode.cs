@@ -106,7 +106,7 @@ namespace SYLERO.CarManager.ServiceHost.Model
                 TimeSpan ts = overTime.Subtract(startTime);
                 // The text changes with the current time, so two reads of the same record can
                 // differ.
-                return string.Format("{0}天", Math.Ceiling(ts.TotalDays));
+                return string.Format("{0}天", (int)Math.Ceiling(ts.TotalDays));
             } }
 
         public List<WholeProcessState> WholeProcessStates { get; set; }

@@ -30,6 +30,7 @@ namespace SYLERO.CarManager.ServiceHost.Model.Tests
             Assert.Equal("", new ResProductionSystemRecode().Deliverdays);
             Assert.Equal("", new ResProductionSystemRecode { CheckDate = new DateTime(2006, 12, 31) }.Deliverdays);
             Assert.Equal("3天", new ResProductionSystemRecode { CheckDate = DateTime.Now.AddDays(-2.5) }.Deliverdays);
+            Assert.Equal("0天", new ResProductionSystemRecode { CheckDate = DateTime.Now.AddHours(12) }.Deliverdays);
         }
 
         [Theory]
