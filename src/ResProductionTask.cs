@@ -1,4 +1,5 @@
 using SYLERO.CarManager.ServiceHost.Entity;
+using SYLERO.CarManager.ServiceHost.Model.Enum;
 using System.Collections.Generic;
 
 namespace SYLERO.CarManager.ServiceHost.Model
@@ -19,32 +20,32 @@ namespace SYLERO.CarManager.ServiceHost.Model
         public List<ProductionTaskImage> ProductionTaskImages { get; set; }
 
         /// <summary>
-        /// Sort key taken from ProductStatus: 16777215 gives 0 and comes first, then 0, 1,
-        /// 16777201, 3, 2, 4 give 1 to 6. Any other value gives 7.
+        /// Sort key taken from ProductStatus: UNKNOWN gives 0 and comes first, then UNSTART,
+        /// RUNNING, REJECT, STOP, COMPLETE and FINISH give 1 to 6. Any other value gives 7.
         /// </summary>
         public int sortId
         {
             get {
-                if(ProductStatus== 0)
+                if(ProductStatus== (int)ProductStatusEnum.UNSTART)
                 {
                     return 1;
-                }else if(ProductStatus == 1)
+                }else if(ProductStatus == (int)ProductStatusEnum.RUNNING)
                 {
                     return 2;
-                }else if(ProductStatus== 16777201)
+                }else if(ProductStatus== (int)ProductStatusEnum.REJECT)
                 {
                     return 3;
-                }else if(ProductStatus== 3)
+                }else if(ProductStatus== (int)ProductStatusEnum.STOP)
                 {
                     return 4;
-                }else if(ProductStatus == 2)
+                }else if(ProductStatus == (int)ProductStatusEnum.COMPLETE)
                 {
                     return 5;
-                }else if (ProductStatus == 4)
+                }else if (ProductStatus == (int)ProductStatusEnum.FINISH)
                 {
                     return 6;
                 }
-                else if (ProductStatus == 16777215)
+                else if (ProductStatus == (int)ProductStatusEnum.UNKNOWN)
                 {
                     return 0;
                 }
