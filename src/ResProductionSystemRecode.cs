@@ -101,9 +101,7 @@ namespace SYLERO.CarManager.ServiceHost.Model
                 {
                     return "";
                 }
-                DateTime startTime = Convert.ToDateTime(CheckDate);
-                DateTime overTime = Convert.ToDateTime(DateTime.Now);
-                TimeSpan ts = overTime.Subtract(startTime);
+                TimeSpan ts = DateTime.Now.Subtract(CheckDate);
                 // The text changes with the current time, so two reads of the same record can
                 // differ.
                 return string.Format("{0}天", (int)Math.Ceiling(ts.TotalDays));
